@@ -201,9 +201,9 @@ namespace WoWstat
 					checkAndSet();
 					
 					if(!func.lastCheck)
-						timCheck.Interval = int.Parse(func.regPrefs["checkDown"].ToString()) * 1000;
+						timCheck.Interval = int.Parse(func.regPrefs["checkDown"].ToString()) * 60000;
 					else 
-						timCheck.Interval = int.Parse(func.regPrefs["checkUp"].ToString()) * 1000;
+						timCheck.Interval = int.Parse(func.regPrefs["checkUp"].ToString()) * 60000;
 				}
 			} catch {}
 		}
@@ -423,7 +423,7 @@ namespace WoWstat
 			
 			try
 			{
-				timCheck.Interval = int.Parse(func.regPrefs["checkUp"].ToString()) * 1000;
+				timCheck.Interval = int.Parse(func.regPrefs["checkUp"].ToString()) * 60000;
 			} catch {}
 			
 			try
@@ -503,7 +503,7 @@ namespace WoWstat
 				func.addIconRealms();
 			}
 			
-			timAllCheck.Interval = int.Parse(func.regPrefs["checkAll"].ToString()) * 1000;
+			timAllCheck.Interval = int.Parse(func.regPrefs["checkAll"].ToString()) * 60000;
 		}
 	}
 }
