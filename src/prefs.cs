@@ -57,9 +57,7 @@ namespace WoWstat
 		
 		void prefs_Load(object sender, EventArgs e)
 		{
-			bool hide = func.hideOnOpen;
-			
-			if (!hide)
+			if (!func.hideOnOpen)
 			{
 				func.prefsVisible = true;
 				
