@@ -7,7 +7,7 @@ using Xunit;
 
 namespace WoWstat.Tests
 {
-	//the jobs of the preferences window, run against stubs/server.py (stubs/run sets HTTP_PROXY)
+	//the preferences window, run against stubs/server.py (stubs/run sets HTTP_PROXY)
 	public class prefsTests
 	{
 		private functions func = functions.getInstance();
